@@ -14,6 +14,16 @@ namespace BelriVo.Data
         public readonly static IntDateConverter Instance = new IntDateConverter();
 
         /// <summary>
+        /// Writes the date as yyyyMMdd and reads the database string back through Convert.
+        /// </summary>
+        public IntDateConverter()
+            : base(
+                v => v.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture),
+                v => Convert(v, null))
+        {
+        }
+
+        /// <summary>
         /// Reads yyyyMMdd or yyyyMMddHHmm strings. Blank strings, strings starting with 9999 and
         /// strings containing a dash give null.
         /// </summary>
