@@ -23,7 +23,7 @@ namespace BelriVo.Data.Model
         public virtual T7pmVmkProdottiProdotti? Evento { get; set; }
 
         /// <summary>
-        /// This key is set by convention here. HOrdineId is not nullable, so every line needs an
+        /// This key is set in OnModelCreating. HOrdineId is not nullable, so every line needs an
         /// order head.
         /// </summary>
         public Guid HRigaId { get; set; }

@@ -150,5 +150,103 @@ namespace BelriVo.Data
                 optionsBuilder.UseSqlServer("User ID=webuser_zenmetro;password=<DB_PASSWORD>;Initial Catalog=Zenmetro-Ordini;Data Source=10.0.238.15");
             }
         }
+
+        /// <summary>
+        /// Sets the key of every table entity, since none matches the Id or &lt;Type&gt;Id
+        /// convention, maps the reporting views keyless and links provinces to their regions, then
+        /// applies OnModelCreatingPartial.
+        /// </summary>
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            modelBuilder.Entity<T7pmAdminClienti>().HasKey(a => a.HClienteId);
+            modelBuilder.Entity<T7pmAdminClientiAccount>().HasKey(a => a.HAccountId);
+            modelBuilder.Entity<T7pmAdminClientiAccountCategorie>().HasKey(a => a.HCategoriaId);
+            modelBuilder.Entity<T7pmAdminClientiAccountCategorizzati>().HasKey(a => a.HCategorizzazioneId);
+            modelBuilder.Entity<T7pmDestinatariEstesiCampi>().HasKey(a => a.HEventoId);
+            modelBuilder.Entity<T7pmLingueLingue>().HasKey(a => a.SCodice);
+            modelBuilder.Entity<T7pmLog>().HasKey(a => a.HLogId);
+            modelBuilder.Entity<T7pmProvince>().HasKey(a => a.HProvinciaId);
+            modelBuilder.Entity<T7pmSecPermessiPermessi>().HasKey(a => a.HPermessoId);
+            modelBuilder.Entity<T7pmTipologieEventi>().HasKey(a => a.HTipologiaEventoId);
+            modelBuilder.Entity<T7pmUsrCategorizzazioniCategorie>().HasKey(a => a.HProfiloId);
+            modelBuilder.Entity<T7pmUsrCategorizzazioniDescrizioni>().HasKey(a => a.HDescrizioneId);
+            modelBuilder.Entity<T7pmUsrUsersCategorizzati>().HasKey(a => new { a.HUserId, a.HProfileId });
+            modelBuilder.Entity<T7pmUsrUsersIndirizzi>().HasKey(a => a.HIndirizzoId);
+            modelBuilder.Entity<T7pmUsrUsersListeDiInteresse>().HasKey(a => new { a.HUserId, a.HProdottoId });
+            modelBuilder.Entity<T7pmUsrUsersOptIn>().HasKey(a => new { a.HUserId, a.HOrdineId, a.SOptInId });
+            modelBuilder.Entity<T7pmUsrUsersTipologieEventi>().HasKey(a => a.HUsersTipologieEventiId);
+            modelBuilder.Entity<T7pmUsrUsersUser>().HasKey(a => a.HUserId);
+            modelBuilder.Entity<T7pmVmkAliquoteCommissioni>().HasKey(a => a.HAliquotaId);
+            modelBuilder.Entity<T7pmVmkEsercentiPagamenti>().HasKey(a => new { a.HCategoriaId, a.HPagamentoId });
+            modelBuilder.Entity<T7pmVmkEsercentiSpedizioni>().HasKey(a => new { a.HCategoriaId, a.HSpedizioneId });
+            modelBuilder.Entity<T7pmVmkLegamiDescrizioni>().HasKey(a => a.HDescrizioneId);
+            modelBuilder.Entity<T7pmVmkLegamiLegami>().HasKey(a => a.HLegameId);
+            modelBuilder.Entity<T7pmVmkOrdiniPagamenti>().HasKey(a => a.HOrdinePagamento);
+            modelBuilder.Entity<T7pmVmkOrdiniRichiesteRighe>().HasKey(a => a.HRigaId);
+            modelBuilder.Entity<T7pmVmkOrdiniRichiesteTeste>().HasKey(a => a.HOrdineId);
+            modelBuilder.Entity<T7pmVmkOrdiniRighe>().HasKey(a => a.HRigaId);
+            modelBuilder.Entity<T7pmVmkOrdiniStoricoBanca>().HasKey(a => a.HOperazioneId);
+            modelBuilder.Entity<T7pmVmkOrdiniTeste>().HasKey(a => a.HOrdineId);
+            modelBuilder.Entity<T7pmVmkPagamentiDescrizioni>().HasKey(a => a.HDescrizioneId);
+            modelBuilder.Entity<T7pmVmkPagamentiPagamenti>().HasKey(a => a.HPagamentoId);
+            modelBuilder.Entity<T7pmVmkProdottiArtistiSecondari>().HasKey(a => new { a.HProdottoId, a.IArtistaId });
+            modelBuilder.Entity<T7pmVmkProdottiCollegati>().HasKey(a => new { a.HProdottoId, a.HCollegatoId, a.HLegameId });
+            modelBuilder.Entity<T7pmVmkProdottiDescrizioni>().HasKey(a => a.HDescrizioneId);
+            modelBuilder.Entity<T7pmVmkProdottiListeDiInteresse>().HasKey(a => new { a.HProdottoId, a.SListaDiInteresseId });
+            modelBuilder.Entity<T7pmVmkProdottiOptIn>().HasKey(a => a.HProdottoOptInId);
+            modelBuilder.Entity<T7pmVmkProdottiPagamenti>().HasKey(a => new { a.HProdottoId, a.HPagamentoId });
+            modelBuilder.Entity<T7pmVmkProdottiPartner>().HasKey(a => new { a.HProdottoId, a.HCategoriaId });
+            modelBuilder.Entity<T7pmVmkProdottiProdotti>().HasKey(a => a.HProdottoId);
+            modelBuilder.Entity<T7pmVmkSpedizioniDescrizioni>().HasKey(a => a.HDescrizioneId);
+            modelBuilder.Entity<T7pmVmkSpedizioniFasce>().HasKey(a => a.HFasciaId);
+            modelBuilder.Entity<T7pmVmkSpedizioniSpedizioni>().HasKey(a => a.HSpedizioneId);
+            modelBuilder.Entity<T7pmVmkSpedizioniSpedizionieri>().HasKey(a => a.HSpedizioniereId);
+            modelBuilder.Entity<T7pmWeb2>().HasKey(a => a.HOggettoId);
+            modelBuilder.Entity<TComRegioni>().HasKey(a => new { a.CodiceNazione, a.CodiceCatastaleRegione });
+            modelBuilder.Entity<TComProvince>().HasKey(a => new { a.CodiceNazione, a.CodiceCatastaleProvincia });
+            modelBuilder.Entity<TmVerificheOrdiniVerificaDateContabilizzazioneEstorno>().HasKey(a => a.HOrdineId);
+
+            // The reporting views have no guaranteed identifier.
+            modelBuilder.Entity<View7pmLogsRicerca>().HasNoKey();
+            modelBuilder.Entity<View7pmOrdiniDistribuzioneGeografica>().HasNoKey();
+            modelBuilder.Entity<View7pmOrdiniImporti>().HasNoKey();
+            modelBuilder.Entity<View7pmOrdiniInfoDaRigheOrdine>().HasNoKey();
+            modelBuilder.Entity<View7pmOrdiniRichiesteInfoDaRigheOrdine>().HasNoKey();
+            modelBuilder.Entity<View7pmOrdiniStoricoBancaControlloDiCassa>().HasNoKey();
+            modelBuilder.Entity<View7pmProdottiBigliettiInVenditaConConsegna>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniInconclusiPerMese>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniInconclusiPerMesePerStato>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniPerAnnoPerEsercente>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniPerGiornatum>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniPerGiornoPerEsercente>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniPerGiornoPerEvento>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniPerMese>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniPerMesePerEsercente>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniPerMesePerEsercenteConsegnaTipoGestione>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniPerMesePerEsercenteConsegnaTipoGestioneProvincium>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkOrdiniSenzaEmail>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkProdottiEventiDigitali>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkUsersPerGiornoPerOrigine>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkUsersPerProvincium>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkUsersPerRegione>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkUsersRegistratiAnonimizzati>().HasNoKey();
+            modelBuilder.Entity<View7pmReportsVmkUsersRegistratiStat>().HasNoKey();
+            modelBuilder.Entity<View7pmWebVmkCarrelloHelpRigheProdotti>().HasNoKey();
+            modelBuilder.Entity<ViewMagNewsFullUser>().HasNoKey();
+            modelBuilder.Entity<ViewQlikClientiEsercenti>().HasNoKey();
+            modelBuilder.Entity<ViewQlikOrdiniInconclusiRighe>().HasNoKey();
+            modelBuilder.Entity<ViewQlikOrdiniInconclusiTeste>().HasNoKey();
+            modelBuilder.Entity<ViewQlikOrdiniRighe>().HasNoKey();
+            modelBuilder.Entity<ViewQlikOrdiniTeste>().HasNoKey();
+            modelBuilder.Entity<ViewReportsZenmetro>().HasNoKey();
+
+            // PROVINCIA => REGIONE
+            modelBuilder.Entity<TComProvince>()
+                .HasOne(a => a.Codice)
+                .WithMany(a => a.TComProvinces)
+                .HasForeignKey(a => new { a.CodiceNazione, a.CodiceCatastaleRegione });
+
+            OnModelCreatingPartial(modelBuilder);
+        }
     }
 }
