@@ -14,7 +14,7 @@ namespace BelriVo.Data.Model
 
 
         /// <summary>
-        /// This is the primary key set in OnModelCreatingPartial.
+        /// With HCarrelloId this is the primary key set in OnModelCreatingPartial.
         /// </summary>
         public string? SOptInId { get; set; } = null!;
         public Guid HCarrelloId { get; set; }

@@ -41,17 +41,20 @@ namespace BelriVo.Data.Tests
                 .Select(i => new T7pmVmkCarrelliRighe { HRigaId = Guid.NewGuid(), ISortPos = i, Prodotto = product })
                 .ToList();
             cart.OptIns = new[] { new T7pmVmkCarrelliOptIn { SOptInId = "PRIVACY", BConsenso = true } };
-            Save(cart);
+            var other = new T7pmVmkCarrelliTeste { HCarrelloId = Guid.NewGuid() };
+            other.OptIns = new[] { new T7pmVmkCarrelliOptIn { SOptInId = "PRIVACY", BConsenso = false } };
+            Save(cart, other);
 
             using var context = NewContext();
             var read = context.T7pmVmkCarrelliTestes
                 .Include(a => a.Righe).ThenInclude(a => a.Prodotto)
                 .Include(a => a.OptIns)
-                .Single();
+                .Single(a => a.HCarrelloId == cart.HCarrelloId);
             Assert.Equal(2, read.Righe.Count);
             Assert.All(read.Righe, a => Assert.Equal(cart.HCarrelloId, a.HCarrelloId));
             Assert.All(read.Righe, a => Assert.Equal("Concerto", a.Prodotto.SNome));
-            Assert.Equal(cart.HCarrelloId, Assert.Single(read.OptIns).HCarrelloId);
+            Assert.True(Assert.Single(read.OptIns).BConsenso);
+            Assert.False(Assert.Single(context.T7pmVmkCarrelliOptIns.Where(a => a.HCarrelloId == other.HCarrelloId)).BConsenso);
         }
 
         [Fact]

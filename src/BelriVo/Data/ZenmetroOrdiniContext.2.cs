@@ -15,9 +15,10 @@ namespace BelriVo.Data
             // use as foreign key.
             modelBuilder.Entity<T7pmVmkCarrelliTeste>().HasKey(a => a.HCarrelloId);
             modelBuilder.Entity<T7pmVmkCarrelliRighe>().HasKey(a => a.HRigaId);
-            // SOptInId is a nullable string, but as a primary key EF Core treats it as required,
-            // so a consent row must have a value before it is saved.
-            modelBuilder.Entity<T7pmVmkCarrelliOptIn>().HasKey(a => a.SOptInId);
+            // A consent is identified by its cart and SOptInId, since carts share the same opt-in
+            // ids. SOptInId is a nullable string, but as part of the primary key EF Core treats it
+            // as required, so a consent row must have a value before it is saved.
+            modelBuilder.Entity<T7pmVmkCarrelliOptIn>().HasKey(a => new { a.HCarrelloId, a.SOptInId });
 
             // OneToMany
             modelBuilder.Entity<T7pmVmkCarrelliTeste>()
