@@ -1,8 +1,5 @@
 #nullable disable
 
-using Microsoft.EntityFrameworkCore;
-using BelriVo.Data.Model;
-
 namespace BelriVo.Data
 {
     /// <summary>
