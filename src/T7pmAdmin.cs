@@ -186,10 +186,7 @@ public partial class T7pmAdminClientiAccountCategorizzati
 
     public int? ISortPos { get; set; }
 
-    /// <summary>
-    /// Initialised to null explicitly, so a new row has no link type until one is set.
-    /// </summary>
-    public string STipoLegame { get; set; } = null;
+    public string STipoLegame { get; set; }
 }
 
 public partial class T7pmDestinatariEstesiCampi
@@ -242,9 +239,9 @@ public partial class T7pmLingueLingue
     /// <summary>
     /// Keyed by a language code string, not a Guid.
     /// </summary>
-    public string SCodice { get; set; } = null;
+    public string SCodice { get; set; }
 
-    public string SDescrizione { get; set; } = null;
+    public string SDescrizione { get; set; }
 
     public string SImmagine { get; set; }
 
@@ -280,9 +277,9 @@ public partial class T7pmProvince
 {
     public Guid HProvinciaId { get; set; }
 
-    public string SNome { get; set; } = null;
+    public string SNome { get; set; }
 
-    public string SSigla { get; set; } = null;
+    public string SSigla { get; set; }
 }
 
 public partial class T7pmSecPermessiPermessi

@@ -83,11 +83,11 @@ public partial class T7pmUsrUsersListeDiInteresse
     /// </summary>
     public string SDataCancellazione { get; set; }
 
-    public string SListaDiInteresseId { get; set; } = null;
+    public string SListaDiInteresseId { get; set; }
 
-    public string SCellulare { get; set; } = null;
+    public string SCellulare { get; set; }
 
-    public string SDataRegistrazione { get; set; } = null;
+    public string SDataRegistrazione { get; set; }
 }
 
 public partial class T7pmUsrUsersOptIn
@@ -106,7 +106,7 @@ public partial class T7pmUsrUsersOptIn
 
     public int? ISortPos { get; set; }
 
-    public string SOptInId { get; set; } = null;
+    public string SOptInId { get; set; }
 
-    public string SDataRegistrazione { get; set; } = null;
+    public string SDataRegistrazione { get; set; }
 }

@@ -10,25 +10,25 @@ public partial class T7pmVmkAliquoteCommissioni
     /// </summary>
     public Guid HAliquotaId { get; set; }
 
-    public string SRifCampoCommissione { get; set; } = null;
+    public string SRifCampoCommissione { get; set; }
 
-    public string SCodProdotto { get; set; } = null;
+    public string SCodProdotto { get; set; }
 
-    public string SDescProdottoIta { get; set; } = null;
+    public string SDescProdottoIta { get; set; }
 
-    public string SDescProdottoEng { get; set; } = null;
+    public string SDescProdottoEng { get; set; }
 
-    public string SDataDa { get; set; } = null;
+    public string SDataDa { get; set; }
 
-    public string SDataA { get; set; } = null;
+    public string SDataA { get; set; }
 
-    public string SIvaCodice { get; set; } = null;
+    public string SIvaCodice { get; set; }
 
     /// <summary>
     /// The rate appears twice: as text in SIvaAliquota and as a number in IIvaPercentuale; the two
     /// are set independently.
     /// </summary>
-    public string SIvaAliquota { get; set; } = null;
+    public string SIvaAliquota { get; set; }
 
     public string SIvaDescrizione { get; set; }
 
@@ -72,7 +72,7 @@ public partial class T7pmVmkLegamiLegami
 
     public Guid HClienteId { get; set; }
 
-    public string STipoLegame { get; set; } = null;
+    public string STipoLegame { get; set; }
 
     /// <summary>
     /// Nullable quantity: a link type may carry a count or none.

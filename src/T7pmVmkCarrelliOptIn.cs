@@ -16,10 +16,10 @@ namespace BelriVo.Data.Model
         /// <summary>
         /// With HCarrelloId this is the primary key set in OnModelCreatingPartial.
         /// </summary>
-        public string? SOptInId { get; set; } = null!;
+        public string? SOptInId { get; set; }
         public Guid HCarrelloId { get; set; }
         public bool BConsenso { get; set; }
-        public string? SDataRegistrazione { get; set; } = null!;
+        public string? SDataRegistrazione { get; set; }
         public bool? BLetto { get; set; }
     }
 }

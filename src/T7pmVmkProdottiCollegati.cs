@@ -18,7 +18,7 @@ public partial class T7pmVmkProdottiCollegati
 
     public Guid? HClienteId { get; set; }
 
-    public string STipoLegame { get; set; } = null;
+    public string STipoLegame { get; set; }
 
     /// <summary>
     /// Two navigations point at the same entity type, so each needs its own foreign key attribute

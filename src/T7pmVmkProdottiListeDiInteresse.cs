@@ -8,8 +8,8 @@ namespace BelriVo.Data.Model;
 public class T7pmVmkProdottiListeDiInteresse
 {
     public Guid HProdottoId { get; set; }
-    public string? SListaDiInteresseId { get; set; } = null!;
-    public string? SNome { get; set; } = null!;
+    public string? SListaDiInteresseId { get; set; }
+    public string? SNome { get; set; }
     public bool BIsSingleScreening { get; set; }
     public string? SIdFilmAmDb { get; set; }
     public bool BAttivo { get; set; }

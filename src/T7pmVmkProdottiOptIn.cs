@@ -9,7 +9,7 @@ public class T7pmVmkProdottiOptIn
 {
     public Guid HProdottoOptInId { get; set; }
     public Guid HProdottoId { get; set; }
-    public string? SOptInId { get; set; } = null!;
+    public string? SOptInId { get; set; }
     public int? ISortPos { get; set; }
     public bool? BEliminato { get; set; }
 }

@@ -6,9 +6,9 @@ namespace BelriVo.Data.Model;
 public class TComProvince
 {
     public string CodiceNazione { get; set; }
-    public string? CodiceCatastaleProvincia { get; set; } = null!;
-    public string? CodiceCatastaleRegione { get; set; } = null!;
-    public string? Nome { get; set; } = null!;
-    public string? SiglaAutomobilistica { get; set; } = null!;
+    public string? CodiceCatastaleProvincia { get; set; }
+    public string? CodiceCatastaleRegione { get; set; }
+    public string? Nome { get; set; }
+    public string? SiglaAutomobilistica { get; set; }
     public virtual TComRegioni Codice { get; set; }
 }

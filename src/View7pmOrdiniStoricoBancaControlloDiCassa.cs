@@ -100,11 +100,7 @@ public class View7pmOrdiniStoricoBancaControlloDiCassa
 
     public byte? ICodiceCanale { get; set; }
 
-    /// <summary>
-    /// Declared nullable yet initialized with null!, so a freshly constructed instance starts as
-    /// null like the other strings.
-    /// </summary>
-    public string? SDescrizioneCanale { get; set; } = null!;
+    public string? SDescrizioneCanale { get; set; }
 
     public byte? ICodiceCausale { get; set; }
 

@@ -19,8 +19,5 @@ public class View7pmReportsVmkProdottiEventiDigitali
 
     public string? NomeEsercente { get; set; }
 
-    /// <summary>
-    /// Declared nullable yet initialized with null!, so it starts as null until materialized.
-    /// </summary>
-    public string? TipoConsegna { get; set; } = null!;
+    public string? TipoConsegna { get; set; }
 }
